@@ -1,0 +1,16 @@
+using HarmonyLib;
+using UnityEngine;
+
+namespace FunnySounds.Patches
+{
+    [HarmonyPatch(typeof(ShipTeleporter))]
+    class ShipTeleporterPatch
+    {
+        [HarmonyPatch("Awake")]
+        [HarmonyPostfix]
+        static private void patchBeamUpSound(ShipTeleporter __instance)
+        {
+            __instance.beamUpPlayerBodySFX = FunnySoundsBase.soundFX[0];
+        }
+    }
+}
