@@ -1,4 +1,4 @@
-// Stand-in for the hosts that no registry serves: BepInEx (with HarmonyX's PatchAll overload), Unity and the game.
+// Stand-in for the hosts BepInEx (with HarmonyX's PatchAll), Unity and the game.
 using System;
 using System.IO;
 using System.Linq;

@@ -20,5 +20,6 @@ public class FunnySoundsTests
         File.Delete(bundle);
         new FunnySoundsBase();
         Assert.Empty(FunnySoundsBase.soundFX);
+        Assert.Null(new ShipTeleporter().beamUpPlayerBodySFX);
     }
 }

@@ -10,7 +10,10 @@ namespace FunnySounds.Patches
         [HarmonyPostfix]
         static private void patchBeamUpSound(ShipTeleporter __instance)
         {
-            __instance.beamUpPlayerBodySFX = FunnySoundsBase.soundFX[0];
+            if (FunnySoundsBase.soundFX.Count > 0)
+            {
+                __instance.beamUpPlayerBodySFX = FunnySoundsBase.soundFX[0];
+            }
         }
     }
 }
